@@ -2,9 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using System.Collections;
 using System.Collections.Generic;
-using Link.Json;
-using Link;
-using Link.Game;
 public class GUIManager : MonoBehaviour {
 
 	public GameObject[] panels;    
