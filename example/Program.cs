@@ -5,7 +5,7 @@ using UnityEngine;
 using UnityEngine.UI;
 public static class Program {
 	public static void Main(string[] args){
-		GameObject[] panels={new GameObject("MainMenu"),new GameObject("CarSelect"),new GameObject("LevelSelect"),new GameObject("LevelDetails")};
+		GameObject[] panels={new GameObject("MainMenu"),new GameObject("CarSelect"),new GameObject("LevelSelect"),new GameObject("LevelDetails"),new GameObject("InApp")};
 		panels[0].SetActive(true);
 		GUIManager gui=new GameObject("GUI").AddComponent<GUIManager>();
 		gui.panels=panels;

@@ -87,7 +87,7 @@ public class GUIManager : MonoBehaviour {
 	
 	public void openInAppPanel(){
 		hideCurrentPanel();
-		navPanel.Push(panels[2]);
+		navPanel.Push(panels[4]);
 		showCurrentPanel();
 	}
 	

@@ -17,7 +17,7 @@ public class GUIManagerTests {
 	
 	[Fact]
 	public void PanelsOpenOneAtATimeAndBackShowsThePanelBeneath(){
-		Assert.EndsWith("openCarSelect: CarSelect\nopenLevelDetails: LevelDetails\nbtnBack: CarSelect\nbackOnMainMenu: MainMenu\n",Run("openCarSelect","openLevelDetails","btnBack","backOnMainMenu"));
+		Assert.EndsWith("openCarSelect: CarSelect\nopenLevelDetails: LevelDetails\nbtnBack: CarSelect\nopenInAppPanel: InApp\nbackOnMainMenu: MainMenu\n",Run("openCarSelect","openLevelDetails","btnBack","openInAppPanel","backOnMainMenu"));
 	}
 	
 	[Fact]
